@@ -91,5 +91,24 @@ namespace OyRemote
                 return fullname;
             }
         }
+
+        /// <summary>
+        /// The code sent to the amplifier: basename plus the value, an "integer" as two upper-case
+        /// hex digits (40 gives MVL28), a "string" as typed; other types send the bare basename.
+        /// </summary>
+        public string Code
+        {
+            get {
+                switch (parameterType)
+                {
+                    case "string":
+                        return basename + currentParameterString;
+
+                    case "integer":
+                        return basename + currentParameter.ToString("X2");
+                }
+                return basename;
+            }
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using System.Timers;
 using System.Media;
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace OyRemote {
 //===================================================================================
@@ -657,5 +658,18 @@ class CommandList{
 		}	//end of switch(zone)
 	}	//end of constructor CommandList
 }	//end of class CommandList
+//===================================================================================
+/// <summary>
+/// Starts the program with its main window.
+/// </summary>
+static class Program
+{
+    [STAThread]
+    static void Main()
+    {
+        Application.EnableVisualStyles();
+        Application.Run(new Form1());
+    }
+}
 //===================================================================================
 }	//end of namespace OyRemote

@@ -43,11 +43,10 @@ namespace OyRemote
                         //- Ensure correct number of custom button configurations are present 
                         if (configXML.customButtons.Count < ConfigData.CUSTOMBUTTONS) 
                         {
-                            // Math.Max keeps the insert index at 0 when the list is empty.
-                            int inputCount = Math.Max(configXML.customButtons.Count - 1, 0);
-                            // Blanks go in ahead of the last existing entry, e.g. with 40 entries
-                            // insertion starts at index 39, until the count exceeds CUSTOMBUTTONS.
-                            while (configXML.customButtons.Count <= ConfigData.CUSTOMBUTTONS) 
+                            int inputCount = configXML.customButtons.Count;
+                            // Blanks go in after the last existing entry, e.g. with 40 entries
+                            // insertion starts at index 40, until the count reaches CUSTOMBUTTONS.
+                            while (configXML.customButtons.Count < ConfigData.CUSTOMBUTTONS) 
                             {
                                 configXML.customButtons.Insert(inputCount, new ConfigurationCustomButton());
                                 inputCount++;
