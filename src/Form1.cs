@@ -129,7 +129,8 @@ namespace OyRemote
         {
             string ip = config.connection.amplifierIP;
             int port = config.connection.amplifierPort;
-            showConnection("Connecting to " + ip + ":" + port);
+            string address = ip + ":" + port;
+            showConnection("Connecting to " + address);
             Thread connecting = new Thread(delegate()
             {
                 try
@@ -138,10 +139,10 @@ namespace OyRemote
                 }
                 catch (SocketException e)
                 {
-                    showConnection("Could not connect to " + ip + ":" + port + ": " + e.Message);
+                    showConnection("Could not connect to " + address + ": " + e.Message);
                     return;
                 }
-                showConnection("Connected to " + ip + ":" + port);
+                showConnection("Connected to " + address);
                 foreach (ConfigurationBatchPreset preset in config.batchPreset)
                 {
                     if (preset.autoRun)
