@@ -51,13 +51,15 @@ namespace OyRemote
         }
 
         /// <summary>
-        /// The current text and number values are carried over, so the copy shows the same value as
-        /// the source.
+        /// The text limits and the current text and number values are carried over, so the copy shows
+        /// the same value as the source.
         /// </summary>
         public Command Copy()
         {
             Command copy = new Command(this.fullname, this.basename, this.zone, this.parameterType, this.minParameter, this.maxParameter);
 
+            copy.minParameterString = this.minParameterString;
+            copy.maxParameterString = this.maxParameterString;
             copy.currentParameter = this.currentParameter;
             copy.currentParameterString = this.currentParameterString;
 

@@ -36,6 +36,7 @@ namespace OyRemote.Tests
                 add(builder, "Volume (Zone 1)");
                 builder.Controls["textBoxValue"].Text = "1000";
                 add(builder, "Insert Pause (in ms)");
+                Assert.Equal("millisec.", sequence(builder).Items.Cast<Command>().Last().minParameterString);
                 ((ComboBox)builder.Controls["comboBoxZone"]).SelectedIndex = 1;
                 add(builder, "Zone2 On");
                 builder.Controls["textBoxName"].Text = "Evening";
