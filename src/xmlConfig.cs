@@ -43,13 +43,13 @@ namespace OyRemote
                         //- Ensure correct number of custom button configurations are present 
                         if (configXML.customButtons.Count < ConfigData.CUSTOMBUTTONS) 
                         {
-                            int inputCount = configXML.customButtons.Count;
+                            int insertIndex = configXML.customButtons.Count;
                             // Blanks go in after the last existing entry, e.g. with 40 entries
                             // insertion starts at index 40, until the count reaches CUSTOMBUTTONS.
                             while (configXML.customButtons.Count < ConfigData.CUSTOMBUTTONS) 
                             {
-                                configXML.customButtons.Insert(inputCount, new ConfigurationCustomButton());
-                                inputCount++;
+                                configXML.customButtons.Insert(insertIndex, new ConfigurationCustomButton());
+                                insertIndex++;
                             }
                         }
                         
